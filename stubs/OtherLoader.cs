@@ -1,4 +1,4 @@
-// Stand-in for OtherLoader: loads no assets, reports whether each registered directory exists.
+// Stand-in for OtherLoader: loads no assets, reports whether each registered bundle file exists.
 using System;
 using System.IO;
 
